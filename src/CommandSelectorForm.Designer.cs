@@ -151,7 +151,6 @@ namespace Vision_Controller_Emulator
             this.Controls.Add(this.listViewCommands);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
-            this.MdiChildrenMinimizedAnchorBottom = false;
             this.MinimizeBox = false;
             this.Name = "CommandSelectorForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
