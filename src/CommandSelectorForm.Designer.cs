@@ -102,7 +102,7 @@ namespace Vision_Controller_Emulator
             // 
             this.btnSendToForm1.Location = new System.Drawing.Point(418, 376);
             this.btnSendToForm1.Name = "btnSendToForm1";
-            this.btnSendToForm1.Size = new System.Drawing.Size(112, 23);
+            this.btnSendToForm1.Size = new System.Drawing.Size(112, 27);
             this.btnSendToForm1.TabIndex = 5;
             this.btnSendToForm1.Text = "Insert Command";
             this.btnSendToForm1.UseVisualStyleBackColor = true;
