@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -97,7 +98,7 @@ namespace Vision_Controller_Emulator
             // 根据参数生成完整命令
             if (numParam.Enabled)
             {
-                GeneratedCommand = $"{currentMeta.Name}={numParam.Value}";
+                GeneratedCommand = $"{currentMeta.Name}={numParam.Value.ToString(CultureInfo.InvariantCulture)}";
             }
             else if (chkParam.Enabled)
             {
@@ -124,7 +125,7 @@ namespace Vision_Controller_Emulator
             string valueText = "";
 
             if (numParam.Enabled)
-                valueText = numParam.Value.ToString();
+                valueText = numParam.Value.ToString(CultureInfo.InvariantCulture);
             else if (chkParam.Enabled)
                 valueText = chkParam.Checked.ToString().ToLower();
             else if (cmbParam.Enabled)

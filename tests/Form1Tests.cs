@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -28,26 +29,39 @@ namespace Vision_Controller_Emulator.Tests
             }
         }
 
+        // Under a culture whose decimal separator is a comma, the command still carries a point.
         [Fact]
         public void ChosenCommandIsInsertedIntoTheCommandBox()
         {
-            using (var form = new Form1())
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            string preview = null;
+            try
             {
-                form.Show();
-                OpenSelector(form, selector =>
+                using (var form = new Form1())
                 {
-                    Select(selector, "GAIN");
-                    Get<NumericUpDown>(selector, "numParam").Value = 2.5m;
-                    Get<Button>(selector, "btnSendToForm1").PerformClick();
-                });
-                OpenSelector(form, selector =>
-                {
-                    Select(selector, "TRIGGER");
-                    Activate(selector);
-                });
-                OpenSelector(form, selector => selector.Close());
+                    form.Show();
+                    OpenSelector(form, selector =>
+                    {
+                        Select(selector, "GAIN");
+                        Get<NumericUpDown>(selector, "numParam").Value = 2.5m;
+                        preview = selector.Controls["lblParamDescription"].Text;
+                        Get<Button>(selector, "btnSendToForm1").PerformClick();
+                    });
+                    OpenSelector(form, selector =>
+                    {
+                        Select(selector, "TRIGGER");
+                        Activate(selector);
+                    });
+                    OpenSelector(form, selector => selector.Close());
 
-                Assert.Equal("GAIN=2.5" + Environment.NewLine + "TRIGGER" + Environment.NewLine, form.Controls["txtCommand"].Text);
+                    Assert.Equal("GAIN=2.5", preview);
+                    Assert.Equal("GAIN=2.5" + Environment.NewLine + "TRIGGER" + Environment.NewLine, form.Controls["txtCommand"].Text);
+                }
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
             }
         }
     }
