@@ -84,8 +84,12 @@ namespace Vision_Controller_Emulator
             {
                 cmbParam.Enabled = true;
                 cmbParam.Items.Clear();
-                cmbParam.Items.AddRange(new object[] { "Polygon object", "Fiducial", "Corner detection", "Edge detection" });
-                cmbParam.SelectedIndex = 0;
+                cmbParam.Text = "";
+                if (currentMeta.Name == "OBJECT_TYPE")
+                {
+                    cmbParam.Items.AddRange(new object[] { "Polygon object", "Fiducial", "Corner detection", "Edge detection" });
+                    cmbParam.SelectedIndex = 0;
+                }
             }
 
             UpdateGeneratedCommand();

@@ -99,21 +99,35 @@ namespace Vision_Controller_Emulator.Tests
             }
         }
 
-        [Theory]
-        [InlineData("OBJECT_TYPE")]
-        [InlineData("MODE")]
-        public void ObjectTypeOrStringCommandTakesTheList(string name)
+        [Fact]
+        public void ObjectTypeCommandTakesTheList()
         {
-            using (var selector = Show(name))
+            using (var selector = Show("OBJECT_TYPE"))
             {
                 AssertEnabled(selector, "cmbParam");
                 var cmb = Get<ComboBox>(selector, "cmbParam");
                 Assert.Equal(new[] { "Polygon object", "Fiducial", "Corner detection", "Edge detection" }, cmb.Items.Cast<string>());
                 Assert.Equal(0, cmb.SelectedIndex);
-                Assert.Equal(name + "=Polygon object", selector.Controls["lblParamDescription"].Text);
+                Assert.Equal("OBJECT_TYPE=Polygon object", selector.Controls["lblParamDescription"].Text);
 
                 cmb.SelectedIndex = 3;
-                Assert.Equal(name + "=Edge detection", Insert(selector));
+                Assert.Equal("OBJECT_TYPE=Edge detection", Insert(selector));
+            }
+        }
+
+        [Fact]
+        public void OtherStringCommandTakesATypedValueWithoutTheObjectTypes()
+        {
+            using (var selector = Show("OBJECT_TYPE"))
+            {
+                Select(selector, "MODE");
+                AssertEnabled(selector, "cmbParam");
+                var cmb = Get<ComboBox>(selector, "cmbParam");
+                Assert.Empty(cmb.Items);
+                Assert.Equal("MODE=", selector.Controls["lblParamDescription"].Text);
+
+                cmb.Text = "Fast";
+                Assert.Equal("MODE=Fast", Insert(selector));
             }
         }
 
