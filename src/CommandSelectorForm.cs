@@ -5,9 +5,6 @@ using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 
-using System;
-using System.Windows.Forms;
-
 namespace Vision_Controller_Emulator
 {
     public partial class CommandSelectorForm : Form
